@@ -1,0 +1,1 @@
+<%@ Application Inherits="AjaxBindProject.MvcApplication" Language="C#" %>

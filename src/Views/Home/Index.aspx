@@ -1,0 +1,2 @@
+<%@ Page Language="C#" Inherits="System.Web.Mvc.ViewPage" %>
+<h2><%: ViewData["Message"] %></h2>
