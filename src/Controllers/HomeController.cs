@@ -20,7 +20,7 @@ return View();
 [GridAction]
 public ActionResult _GridAjaxBinding()
 {
-List<Certifications> listPoducts = new List<Certifications>();
+List<Certifications> certifications = new List<Certifications>();
 // One instance is reused by reassignment; each record must get a new object before its fields are
 // set, or earlier list entries would be overwritten.
 Certifications certification=new Certifications();
@@ -33,7 +33,7 @@ certification.CallDate="11/15/2010";
 certification.BookletMailedDate="11/15/2010";
 certification.DetailsType="Comment";
 certification.CertificationComments="Type 1 details(...)";
-listPoducts.Add(certification);
+certifications.Add(certification);
 
 
 certification=new Certifications();
@@ -47,7 +47,7 @@ certification.CallDate="";
 certification.BookletMailedDate="";
 certification.DetailsType="Comment";
 certification.CertificationComments="Type 2 details(...)";
-listPoducts.Add(certification);
+certifications.Add(certification);
 
 
 certification=new Certifications();
@@ -60,7 +60,7 @@ certification.CallDate="";
 certification.BookletMailedDate="";
 certification.DetailsType="Type 3 Certification";
 certification.CertificationComments="Type 3 details(...)";
-listPoducts.Add(certification);
+certifications.Add(certification);
 
 certification=new Certifications();
 certification.ID=4;
@@ -72,11 +72,11 @@ certification.CallDate="";
 certification.BookletMailedDate="";
 certification.DetailsType="Type 4 Certification";
 certification.CertificationComments="Type 4 details(...)";
-listPoducts.Add(certification);
+certifications.Add(certification);
 
 // Wrapping the list in a GridModel lets the GridAction filter page, sort and serialize it as the
 // JSON the ajax grid expects; returning the bare list would skip that.
-return View(new GridModel((IEnumerable)listPoducts));
+return View(new GridModel((IEnumerable)certifications));
 }
 #endregion
 }
