@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Web.Mvc;
 using Telerik.Web.Mvc;
@@ -76,7 +75,7 @@ certifications.Add(certification);
 
 // Wrapping the list in a GridModel lets the GridAction filter page, sort and serialize it as the
 // JSON the ajax grid expects; returning the bare list would skip that.
-return View(new GridModel((IEnumerable)certifications));
+return View(new GridModel(certifications));
 }
 #endregion
 }
