@@ -4,7 +4,7 @@ using System.Web.Mvc;
 using Telerik.Web.Mvc;
 namespace AjaxBindProject.Controllers{
 [HandleError]
-public class HomeController : System.Web.Mvc.Controller
+public class HomeController : Controller
 {
 public ActionResult Index()
 {
